@@ -1,0 +1,37 @@
+using BepInEx;
+using HarmonyLib;
+using OtherLoader;
+using System.IO;
+using System.Reflection;
+
+namespace BRAMETIA.P320_X5
+{
+    public partial class P320_X5Plugin : BaseUnityPlugin
+    {
+        public P320_X5Plugin()
+        {
+        }
+
+        private void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+
+        private void LoadAssets()
+        {
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "BRAMETIA.P320_X5");
+            // Loads bundle "p320x5" from BasePath.
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "BRAMETIA.P320_X5", "", "", "p320x5", "");
+        }
+
+        /// <summary>
+        /// Static constructor runs before any instance exists, so BasePath is set before Awake
+        /// reads it; it points at the folder holding this plugin's DLL.
+        /// </summary>
+        static P320_X5Plugin()
+        {
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+    }
+}
