@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -6,8 +7,12 @@ using System.Reflection;
 
 namespace BRAMETIA.P320_X5
 {
+    [BepInPlugin("BRAMETIA.P320_X5", "P320_X5", "1.0.0")]
     public partial class P320_X5Plugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal new static ManualLogSource Logger;
+
         public P320_X5Plugin()
         {
         }
