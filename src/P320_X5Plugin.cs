@@ -13,10 +13,6 @@ namespace BRAMETIA.P320_X5
         private static readonly string BasePath;
         internal new static ManualLogSource Logger;
 
-        public P320_X5Plugin()
-        {
-        }
-
         private void Awake()
         {
             Logger = base.Logger;
